@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -446,6 +447,160 @@ namespace QuickTags
         #endregion
 
         #region Winform Designer Generated
+
+        public Form3()
+        {
+            InitializeComponent();
+        }
+
+        [DebuggerStepThrough]
+        private void InitializeComponent()
+        {
+            components = new Container();
+            _KryptonManager = new KryptonManager(components);
+            _MenuStrip1 = new MenuStrip();
+            _MenuStrip1.Items.AddRange(new ToolStripItem[]
+            {
+                _FileToolStripMenuItem = new ToolStripMenuItem("File"),
+                _ProjectToolStripMenuItem = new ToolStripMenuItem("Project"),
+                _HelpToolStripMenuItem = new ToolStripMenuItem("Help")
+            });
+            _FileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
+            {
+                _ClearFormToolStripMenuItem = new ToolStripMenuItem("Clear Form"),
+                _CopyToClipboartdToolStripMenuItem = new ToolStripMenuItem("Copy to Clipboard"),
+                _OpenNotepadToolStripMenuItem = new ToolStripMenuItem("Open Notepad"),
+                _SaveToFileToolStripMenuItem = new ToolStripMenuItem("Save to File"),
+                _ToolStripSeparator1 = new ToolStripSeparator(),
+                _ExitToolStripMenuItem = new ToolStripMenuItem("Exit")
+            });
+            _ProjectToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
+            {
+                _SaveAsProjectToolStripMenuItem = new ToolStripMenuItem("Save As Project"),
+                _ImportProjectToolStripMenuItem = new ToolStripMenuItem("Import Project"),
+                _ImportFromURLToolStripMenuItem = new ToolStripMenuItem("Import From URL")
+            });
+            _HelpToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
+            {
+                _HelpToolStripMenuItem1 = new ToolStripMenuItem("Help"),
+                _AboutToolStripMenuItem = new ToolStripMenuItem("About"),
+                _WikipediaMetaTagsToolStripMenuItem = new ToolStripMenuItem("Wikipedia Meta Tags"),
+                _W3OrgToolStripMenuItem = new ToolStripMenuItem("W3.org"),
+                _Tools4WebmastersToolStripMenuItem = new ToolStripMenuItem("Tools4Webmasters"),
+                _FreePHPMySQLHostToolStripMenuItem = new ToolStripMenuItem("Free PHP MySQL Host"),
+                _EarnCashFromYourWebsiteToolStripMenuItem = new ToolStripMenuItem("Earn Cash From Your Website"),
+                _MoreValvoVoSoftwareToolStripMenuItem = new ToolStripMenuItem("More Software"),
+                _ToolStripSeparator2 = new ToolStripSeparator(),
+                _FreeTrafficForYourWebsiteFromTheseSitesToolStripMenuItem = new ToolStripMenuItem("Free Traffic For Your Website From These Sites")
+            });
+            _FreeTrafficForYourWebsiteFromTheseSitesToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
+            {
+                _TopSurfercomToolStripMenuItem = new ToolStripMenuItem("TopSurfer.com"),
+                _WebmasterQuestcomToolStripMenuItem1 = new ToolStripMenuItem("WebmasterQuest.com"),
+                _TrafficGcomToolStripMenuItem1 = new ToolStripMenuItem("TrafficG.com"),
+                _ILoveHitscomToolStripMenuItem1 = new ToolStripMenuItem("ILoveHits.com")
+            });
+
+            _TableLayoutPanel1 = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true };
+            _TableLayoutPanel1.ColumnStyles.Add(new ColumnStyle());
+            _TableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
+            _TableLayoutPanel1.Controls.Add(_Label1 = new Label { Text = "Title:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 0);
+            _TableLayoutPanel1.Controls.Add(_TextBox6 = new TextBox { Dock = DockStyle.Fill }, 1, 0);
+            _TableLayoutPanel1.Controls.Add(_TableLayoutPanel3 = new TableLayoutPanel { AutoSize = true, ColumnCount = 2 }, 1, 1);
+            _TableLayoutPanel3.Controls.Add(_Label4 = new Label { Text = "Characters:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 0);
+            _TableLayoutPanel3.Controls.Add(_TextBox10 = new TextBox { ReadOnly = true, Width = 50 }, 1, 0);
+            _TableLayoutPanel1.Controls.Add(_Label5 = new Label { Text = "Description:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 2);
+            _TableLayoutPanel1.Controls.Add(_TextBox2 = new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, Height = 60, Dock = DockStyle.Fill }, 1, 2);
+            _TableLayoutPanel1.Controls.Add(_TableLayoutPanel5 = new TableLayoutPanel { AutoSize = true, ColumnCount = 2 }, 1, 3);
+            _TableLayoutPanel5.Controls.Add(_Label2 = new Label { Text = "Characters:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 0);
+            _TableLayoutPanel5.Controls.Add(_TextBox12 = new TextBox { ReadOnly = true, Width = 50 }, 1, 0);
+            _TableLayoutPanel1.Controls.Add(_Label6 = new Label { Text = "Keywords:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 4);
+            _TableLayoutPanel1.Controls.Add(_TextBox3 = new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, Height = 60, Dock = DockStyle.Fill }, 1, 4);
+            _TableLayoutPanel1.Controls.Add(_TableLayoutPanel4 = new TableLayoutPanel { AutoSize = true, ColumnCount = 2 }, 1, 5);
+            _TableLayoutPanel4.Controls.Add(_Label3 = new Label { Text = "Characters:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 0);
+            _TableLayoutPanel4.Controls.Add(_TextBox11 = new TextBox { ReadOnly = true, Width = 50 }, 1, 0);
+            _TableLayoutPanel1.Controls.Add(_Label7 = new Label { Text = "Author:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 6);
+            _TableLayoutPanel1.Controls.Add(_TextBox7 = new TextBox { Dock = DockStyle.Fill }, 1, 6);
+            _TableLayoutPanel1.Controls.Add(_Label8 = new Label { Text = "Copyright:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 7);
+            _TableLayoutPanel1.Controls.Add(_TextBox8 = new TextBox { Dock = DockStyle.Fill }, 1, 7);
+            _TableLayoutPanel1.Controls.Add(_Label21 = new Label { Text = "Generator:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 8);
+            _TableLayoutPanel1.Controls.Add(_TextBox4 = new TextBox { Dock = DockStyle.Fill }, 1, 8);
+            _TableLayoutPanel1.Controls.Add(_Label19 = new Label { Text = "Expires:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 9);
+            _TableLayoutPanel1.Controls.Add(_TextBox5 = new TextBox { Dock = DockStyle.Fill }, 1, 9);
+            _TableLayoutPanel1.Controls.Add(_Label20 = new Label { Text = "Content type:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 10);
+            _TableLayoutPanel1.Controls.Add(_ComboBox2 = new ComboBox { Dock = DockStyle.Fill }, 1, 10);
+            _ComboBox2.Items.AddRange(new object[] { "text/html; charset=UTF-8", "text/html; charset=ISO-8859-1" });
+            _TableLayoutPanel1.Controls.Add(_Button4 = new Button { Text = "Generate Tags", AutoSize = true }, 0, 11);
+            _TableLayoutPanel1.Controls.Add(_Button5 = new Button { Text = "Clear Form", AutoSize = true }, 1, 11);
+
+            _TableLayoutPanel2 = new TableLayoutPanel { Dock = DockStyle.Top, AutoSize = true, ColumnCount = 2 };
+            _TableLayoutPanel2.ColumnStyles.Add(new ColumnStyle());
+            _TableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
+            _TableLayoutPanel2.Controls.Add(_Label9 = new Label { Text = "Page caching:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 0);
+            _TableLayoutPanel2.Controls.Add(_ComboBox1 = new ComboBox { Dock = DockStyle.Fill }, 1, 0);
+            _ComboBox1.Items.AddRange(new object[] { "no-cache", "public", "private", "no-store" });
+            _TableLayoutPanel2.Controls.Add(_Label10 = new Label { Text = "Language:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 1);
+            _TableLayoutPanel2.Controls.Add(_ComboBox3 = new ComboBox { Dock = DockStyle.Fill }, 1, 1);
+            _ComboBox3.Items.AddRange(new object[] { "en", "de", "es", "fr", "it", "nl" });
+            _TableLayoutPanel2.Controls.Add(_Label11 = new Label { Text = "Robots:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 2);
+            _TableLayoutPanel2.Controls.Add(_ComboBox4 = new ComboBox { Dock = DockStyle.Fill }, 1, 2);
+            _ComboBox4.Items.AddRange(new object[] { "index, follow", "noindex, follow", "index, nofollow", "noindex, nofollow" });
+            _TableLayoutPanel2.Controls.Add(_Label12 = new Label { Text = "Revisit after:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 3);
+            _TableLayoutPanel2.Controls.Add(_ComboBox5 = new ComboBox { Dock = DockStyle.Fill }, 1, 3);
+            _ComboBox5.Items.AddRange(new object[] { "1 days", "7 days", "14 days", "30 days" });
+            _TableLayoutPanel2.Controls.Add(_Label13 = new Label { Text = "Distribution:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 4);
+            _TableLayoutPanel2.Controls.Add(_ComboBox6 = new ComboBox { Dock = DockStyle.Fill }, 1, 4);
+            _ComboBox6.Items.AddRange(new object[] { "global", "local", "iu" });
+            _TableLayoutPanel2.Controls.Add(_Label14 = new Label { Text = "Rating:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 5);
+            _TableLayoutPanel2.Controls.Add(_ComboBox7 = new ComboBox { Dock = DockStyle.Fill }, 1, 5);
+            _ComboBox7.Items.AddRange(new object[] { "general", "mature", "restricted", "safe for kids" });
+            _TableLayoutPanel2.Controls.Add(_Label15 = new Label { Text = "Refresh after (seconds):", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 6);
+            _TableLayoutPanel2.Controls.Add(_ComboBox8 = new ComboBox { Dock = DockStyle.Fill }, 1, 6);
+            _ComboBox8.Items.AddRange(new object[] { "5", "10", "30", "60" });
+            _TableLayoutPanel2.Controls.Add(_Label17 = new Label { Text = "Refresh to URL:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 7);
+            _TableLayoutPanel2.Controls.Add(_TextBox9 = new TextBox { Dock = DockStyle.Fill }, 1, 7);
+
+            _TableLayoutPanel6 = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 1 };
+            _TableLayoutPanel6.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
+            _TableLayoutPanel6.RowStyles.Add(new RowStyle());
+            _TableLayoutPanel6.Controls.Add(_TextBox1 = new TextBox { Multiline = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill }, 0, 0);
+            _TableLayoutPanel6.Controls.Add(_TableLayoutPanel7 = new TableLayoutPanel { AutoSize = true, ColumnCount = 3 }, 0, 1);
+            _TableLayoutPanel7.Controls.AddRange(new Control[]
+            {
+                _Button1 = new Button { Text = "Copy to Clipboard", AutoSize = true },
+                _Button2 = new Button { Text = "Save to File", AutoSize = true },
+                _Button3 = new Button { Text = "Open Notepad", AutoSize = true }
+            });
+
+            _TabControl1 = new TabControl { Dock = DockStyle.Fill };
+            _TabControl1.TabPages.AddRange(new[]
+            {
+                _TabPage1 = new TabPage("Page Details"),
+                _TabPage3 = new TabPage("Advanced"),
+                _TabPage2 = new TabPage("Generated Tags")
+            });
+            _TabPage1.Controls.Add(_TableLayoutPanel1);
+            _TabPage3.Controls.Add(_TableLayoutPanel2);
+            _TabPage2.Controls.Add(_TableLayoutPanel6);
+            _KryptonPanel = new KryptonPanel { Dock = DockStyle.Fill };
+            _KryptonPanel.Controls.Add(_TabControl1);
+
+            _ContextMenuStrip1 = new ContextMenuStrip(components);
+            _ContextMenuStrip1.Items.AddRange(new ToolStripItem[]
+            {
+                _ToolStripMenuItem1 = new ToolStripMenuItem("Show"),
+                _ToolStripMenuItem2 = new ToolStripMenuItem("Exit")
+            });
+            _SaveFileDialog1 = new SaveFileDialog { Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*" };
+            _OpenFileDialog1 = new OpenFileDialog { Filter = _SaveFileDialog1.Filter };
+
+            Text = "Meta Tag Generator";
+            ClientSize = new Size(560, 520);
+            Controls.Add(_KryptonPanel);
+            Controls.Add(_MenuStrip1);
+            MainMenuStrip = _MenuStrip1;
+            _NotifyIcon1 = new NotifyIcon(components) { Icon = Icon, Text = Text, ContextMenuStrip = _ContextMenuStrip1, Visible = true };
+        }
 
         /// <summary>
         /// Clean up any resources being used.
