@@ -502,63 +502,65 @@ namespace QuickTags
             });
 
             _TableLayoutPanel1 = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true };
+            var details = _TableLayoutPanel1.Controls;
             _TableLayoutPanel1.ColumnStyles.Add(new ColumnStyle());
             _TableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
-            _TableLayoutPanel1.Controls.Add(_Label1 = new Label { Text = "Title:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 0);
-            _TableLayoutPanel1.Controls.Add(_TextBox6 = new TextBox { Dock = DockStyle.Fill }, 1, 0);
-            _TableLayoutPanel1.Controls.Add(_TableLayoutPanel3 = new TableLayoutPanel { AutoSize = true, ColumnCount = 2 }, 1, 1);
-            _TableLayoutPanel3.Controls.Add(_Label4 = new Label { Text = "Characters:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 0);
+            details.Add(_Label1 = Caption("Title:"), 0, 0);
+            details.Add(_TextBox6 = new TextBox { Dock = DockStyle.Fill }, 1, 0);
+            details.Add(_TableLayoutPanel3 = new TableLayoutPanel { AutoSize = true, ColumnCount = 2 }, 1, 1);
+            _TableLayoutPanel3.Controls.Add(_Label4 = Caption("Characters:"), 0, 0);
             _TableLayoutPanel3.Controls.Add(_TextBox10 = new TextBox { ReadOnly = true, Width = 50 }, 1, 0);
-            _TableLayoutPanel1.Controls.Add(_Label5 = new Label { Text = "Description:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 2);
-            _TableLayoutPanel1.Controls.Add(_TextBox2 = new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, Height = 60, Dock = DockStyle.Fill }, 1, 2);
-            _TableLayoutPanel1.Controls.Add(_TableLayoutPanel5 = new TableLayoutPanel { AutoSize = true, ColumnCount = 2 }, 1, 3);
-            _TableLayoutPanel5.Controls.Add(_Label2 = new Label { Text = "Characters:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 0);
+            details.Add(_Label5 = Caption("Description:"), 0, 2);
+            details.Add(_TextBox2 = new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, Height = 60, Dock = DockStyle.Fill }, 1, 2);
+            details.Add(_TableLayoutPanel5 = new TableLayoutPanel { AutoSize = true, ColumnCount = 2 }, 1, 3);
+            _TableLayoutPanel5.Controls.Add(_Label2 = Caption("Characters:"), 0, 0);
             _TableLayoutPanel5.Controls.Add(_TextBox12 = new TextBox { ReadOnly = true, Width = 50 }, 1, 0);
-            _TableLayoutPanel1.Controls.Add(_Label6 = new Label { Text = "Keywords:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 4);
-            _TableLayoutPanel1.Controls.Add(_TextBox3 = new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, Height = 60, Dock = DockStyle.Fill }, 1, 4);
-            _TableLayoutPanel1.Controls.Add(_TableLayoutPanel4 = new TableLayoutPanel { AutoSize = true, ColumnCount = 2 }, 1, 5);
-            _TableLayoutPanel4.Controls.Add(_Label3 = new Label { Text = "Characters:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 0);
+            details.Add(_Label6 = Caption("Keywords:"), 0, 4);
+            details.Add(_TextBox3 = new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, Height = 60, Dock = DockStyle.Fill }, 1, 4);
+            details.Add(_TableLayoutPanel4 = new TableLayoutPanel { AutoSize = true, ColumnCount = 2 }, 1, 5);
+            _TableLayoutPanel4.Controls.Add(_Label3 = Caption("Characters:"), 0, 0);
             _TableLayoutPanel4.Controls.Add(_TextBox11 = new TextBox { ReadOnly = true, Width = 50 }, 1, 0);
-            _TableLayoutPanel1.Controls.Add(_Label7 = new Label { Text = "Author:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 6);
-            _TableLayoutPanel1.Controls.Add(_TextBox7 = new TextBox { Dock = DockStyle.Fill }, 1, 6);
-            _TableLayoutPanel1.Controls.Add(_Label8 = new Label { Text = "Copyright:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 7);
-            _TableLayoutPanel1.Controls.Add(_TextBox8 = new TextBox { Dock = DockStyle.Fill }, 1, 7);
-            _TableLayoutPanel1.Controls.Add(_Label21 = new Label { Text = "Generator:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 8);
-            _TableLayoutPanel1.Controls.Add(_TextBox4 = new TextBox { Dock = DockStyle.Fill }, 1, 8);
-            _TableLayoutPanel1.Controls.Add(_Label19 = new Label { Text = "Expires:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 9);
-            _TableLayoutPanel1.Controls.Add(_TextBox5 = new TextBox { Dock = DockStyle.Fill }, 1, 9);
-            _TableLayoutPanel1.Controls.Add(_Label20 = new Label { Text = "Content type:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 10);
-            _TableLayoutPanel1.Controls.Add(_ComboBox2 = new ComboBox { Dock = DockStyle.Fill }, 1, 10);
+            details.Add(_Label7 = Caption("Author:"), 0, 6);
+            details.Add(_TextBox7 = new TextBox { Dock = DockStyle.Fill }, 1, 6);
+            details.Add(_Label8 = Caption("Copyright:"), 0, 7);
+            details.Add(_TextBox8 = new TextBox { Dock = DockStyle.Fill }, 1, 7);
+            details.Add(_Label21 = Caption("Generator:"), 0, 8);
+            details.Add(_TextBox4 = new TextBox { Dock = DockStyle.Fill }, 1, 8);
+            details.Add(_Label19 = Caption("Expires:"), 0, 9);
+            details.Add(_TextBox5 = new TextBox { Dock = DockStyle.Fill }, 1, 9);
+            details.Add(_Label20 = Caption("Content type:"), 0, 10);
+            details.Add(_ComboBox2 = new ComboBox { Dock = DockStyle.Fill }, 1, 10);
             _ComboBox2.Items.AddRange(new object[] { "text/html; charset=UTF-8", "text/html; charset=ISO-8859-1" });
-            _TableLayoutPanel1.Controls.Add(_Button4 = new Button { Text = "Generate Tags", AutoSize = true }, 0, 11);
-            _TableLayoutPanel1.Controls.Add(_Button5 = new Button { Text = "Clear Form", AutoSize = true }, 1, 11);
+            details.Add(_Button4 = new Button { Text = "Generate Tags", AutoSize = true }, 0, 11);
+            details.Add(_Button5 = new Button { Text = "Clear Form", AutoSize = true }, 1, 11);
 
             _TableLayoutPanel2 = new TableLayoutPanel { Dock = DockStyle.Top, AutoSize = true, ColumnCount = 2 };
+            var advanced = _TableLayoutPanel2.Controls;
             _TableLayoutPanel2.ColumnStyles.Add(new ColumnStyle());
             _TableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
-            _TableLayoutPanel2.Controls.Add(_Label9 = new Label { Text = "Page caching:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 0);
-            _TableLayoutPanel2.Controls.Add(_ComboBox1 = new ComboBox { Dock = DockStyle.Fill }, 1, 0);
+            advanced.Add(_Label9 = Caption("Page caching:"), 0, 0);
+            advanced.Add(_ComboBox1 = new ComboBox { Dock = DockStyle.Fill }, 1, 0);
             _ComboBox1.Items.AddRange(new object[] { "no-cache", "public", "private", "no-store" });
-            _TableLayoutPanel2.Controls.Add(_Label10 = new Label { Text = "Language:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 1);
-            _TableLayoutPanel2.Controls.Add(_ComboBox3 = new ComboBox { Dock = DockStyle.Fill }, 1, 1);
+            advanced.Add(_Label10 = Caption("Language:"), 0, 1);
+            advanced.Add(_ComboBox3 = new ComboBox { Dock = DockStyle.Fill }, 1, 1);
             _ComboBox3.Items.AddRange(new object[] { "en", "de", "es", "fr", "it", "nl" });
-            _TableLayoutPanel2.Controls.Add(_Label11 = new Label { Text = "Robots:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 2);
-            _TableLayoutPanel2.Controls.Add(_ComboBox4 = new ComboBox { Dock = DockStyle.Fill }, 1, 2);
+            advanced.Add(_Label11 = Caption("Robots:"), 0, 2);
+            advanced.Add(_ComboBox4 = new ComboBox { Dock = DockStyle.Fill }, 1, 2);
             _ComboBox4.Items.AddRange(new object[] { "index, follow", "noindex, follow", "index, nofollow", "noindex, nofollow" });
-            _TableLayoutPanel2.Controls.Add(_Label12 = new Label { Text = "Revisit after:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 3);
-            _TableLayoutPanel2.Controls.Add(_ComboBox5 = new ComboBox { Dock = DockStyle.Fill }, 1, 3);
+            advanced.Add(_Label12 = Caption("Revisit after:"), 0, 3);
+            advanced.Add(_ComboBox5 = new ComboBox { Dock = DockStyle.Fill }, 1, 3);
             _ComboBox5.Items.AddRange(new object[] { "1 days", "7 days", "14 days", "30 days" });
-            _TableLayoutPanel2.Controls.Add(_Label13 = new Label { Text = "Distribution:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 4);
-            _TableLayoutPanel2.Controls.Add(_ComboBox6 = new ComboBox { Dock = DockStyle.Fill }, 1, 4);
+            advanced.Add(_Label13 = Caption("Distribution:"), 0, 4);
+            advanced.Add(_ComboBox6 = new ComboBox { Dock = DockStyle.Fill }, 1, 4);
             _ComboBox6.Items.AddRange(new object[] { "global", "local", "iu" });
-            _TableLayoutPanel2.Controls.Add(_Label14 = new Label { Text = "Rating:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 5);
-            _TableLayoutPanel2.Controls.Add(_ComboBox7 = new ComboBox { Dock = DockStyle.Fill }, 1, 5);
+            advanced.Add(_Label14 = Caption("Rating:"), 0, 5);
+            advanced.Add(_ComboBox7 = new ComboBox { Dock = DockStyle.Fill }, 1, 5);
             _ComboBox7.Items.AddRange(new object[] { "general", "mature", "restricted", "safe for kids" });
-            _TableLayoutPanel2.Controls.Add(_Label15 = new Label { Text = "Refresh after (seconds):", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 6);
-            _TableLayoutPanel2.Controls.Add(_ComboBox8 = new ComboBox { Dock = DockStyle.Fill }, 1, 6);
+            advanced.Add(_Label15 = Caption("Refresh after (seconds):"), 0, 6);
+            advanced.Add(_ComboBox8 = new ComboBox { Dock = DockStyle.Fill }, 1, 6);
             _ComboBox8.Items.AddRange(new object[] { "5", "10", "30", "60" });
-            _TableLayoutPanel2.Controls.Add(_Label17 = new Label { Text = "Refresh to URL:", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 7);
-            _TableLayoutPanel2.Controls.Add(_TextBox9 = new TextBox { Dock = DockStyle.Fill }, 1, 7);
+            advanced.Add(_Label17 = Caption("Refresh to URL:"), 0, 7);
+            advanced.Add(_TextBox9 = new TextBox { Dock = DockStyle.Fill }, 1, 7);
 
             _TableLayoutPanel6 = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 1 };
             _TableLayoutPanel6.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
@@ -619,6 +621,12 @@ namespace QuickTags
             // The base call runs whether or not disposing is true, so the form's own handle and
             // child controls are released in both the Dispose and finalizer paths.
             base.Dispose(disposing);
+        }
+
+
+        private static Label Caption(string text)
+        {
+            return new Label { Text = text, AutoSize = true, Anchor = AnchorStyles.Left };
         }
 
         #endregion
