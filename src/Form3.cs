@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
@@ -446,6 +447,79 @@ namespace QuickTags
 
         #endregion
 
+        private Control[] Inputs
+        {
+            get
+            {
+                return new Control[] { _TextBox6, _TextBox2, _TextBox3, _TextBox7, _TextBox8, _TextBox4, _TextBox5, _ComboBox2, _ComboBox1, _ComboBox3, _ComboBox4, _ComboBox5, _ComboBox6, _ComboBox7, _ComboBox8, _TextBox9 };
+            }
+        }
+
+        private static string Meta(string name, string value)
+        {
+            return value == "" ? "" : "<meta " + name + " content=\"" + value + "\">" + Constants.vbCrLf;
+        }
+
+        private void GenerateTags_Click(object sender, EventArgs e)
+        {
+            varTitle = _TextBox6.Text;
+            varDescrip = _TextBox2.Text;
+            varKeywords = _TextBox3.Text;
+            varAuthor = _TextBox7.Text;
+            varCopyright = _TextBox8.Text;
+            varGenerator = _TextBox4.Text;
+            varExpire = _TextBox5.Text;
+            varDoc = _ComboBox2.Text;
+            varPageCaching = _ComboBox1.Text;
+            varLang = _ComboBox3.Text;
+            varRobots = _ComboBox4.Text;
+            varRevisit = _ComboBox5.Text;
+            varDistrib = _ComboBox6.Text;
+            varRating = _ComboBox7.Text;
+            varTime = _ComboBox8.Text;
+            varURL = _TextBox9.Text;
+            varErrorswitch = varTitle == "" ? 1 : 0;
+            if (varErrorswitch == 1)
+            {
+                MessageBox.Show("Please enter a title for the page.", Text);
+                return;
+            }
+            vartitle2 = "<title>" + varTitle + "</title>" + Constants.vbCrLf;
+            varDes2 = Meta("name=\"description\"", varDescrip);
+            varKey2 = Meta("name=\"keywords\"", varKeywords);
+            VarPageCaching2 = Meta("http-equiv=\"cache-control\"", varPageCaching);
+            varLang2 = Meta("http-equiv=\"content-language\"", varLang);
+            varRob2 = Meta("name=\"robots\"", varRobots);
+            varRevisit2 = Meta("name=\"revisit-after\"", varRevisit);
+            varDis2 = Meta("name=\"distribution\"", varDistrib);
+            varRat2 = Meta("name=\"rating\"", varRating);
+            varRef2 = Meta("http-equiv=\"refresh\"", varTime == "" || varURL == "" ? varTime : varTime + "; url=" + varURL);
+            VarGenText = vartitle2 + varDes2 + varKey2 + Meta("name=\"author\"", varAuthor) + Meta("name=\"copyright\"", varCopyright)
+                + Meta("name=\"generator\"", varGenerator) + Meta("http-equiv=\"expires\"", varExpire) + Meta("http-equiv=\"content-type\"", varDoc)
+                + VarPageCaching2 + varLang2 + varRob2 + varRevisit2 + varDis2 + varRat2 + varRef2;
+            _TextBox1.Text = VarGenText;
+            _TabControl1.SelectedTab = _TabPage2;
+        }
+
+        private void CountCharacters(object sender, EventArgs e)
+        {
+            vartitlelenght = _TextBox6.TextLength;
+            varDeslenght = _TextBox2.TextLength;
+            varKeylenght = _TextBox3.TextLength;
+            _TextBox10.Text = vartitlelenght.ToString();
+            _TextBox12.Text = varDeslenght.ToString();
+            _TextBox11.Text = varKeylenght.ToString();
+        }
+
+        private void ClearForm_Click(object sender, EventArgs e)
+        {
+            foreach (var control in Inputs)
+            {
+                control.Text = "";
+            }
+            _TextBox1.Text = _TextBox10.Text = _TextBox11.Text = _TextBox12.Text = "";
+        }
+
         #region Winform Designer Generated
 
         public Form3()
@@ -467,7 +541,7 @@ namespace QuickTags
             });
             _FileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
             {
-                _ClearFormToolStripMenuItem = new ToolStripMenuItem("Clear Form"),
+                _ClearFormToolStripMenuItem = new ToolStripMenuItem("Clear Form", null, ClearForm_Click),
                 _CopyToClipboartdToolStripMenuItem = new ToolStripMenuItem("Copy to Clipboard"),
                 _OpenNotepadToolStripMenuItem = new ToolStripMenuItem("Open Notepad"),
                 _SaveToFileToolStripMenuItem = new ToolStripMenuItem("Save to File"),
@@ -533,6 +607,12 @@ namespace QuickTags
             _ComboBox2.Items.AddRange(new object[] { "text/html; charset=UTF-8", "text/html; charset=ISO-8859-1" });
             details.Add(_Button4 = new Button { Text = "Generate Tags", AutoSize = true }, 0, 11);
             details.Add(_Button5 = new Button { Text = "Clear Form", AutoSize = true }, 1, 11);
+
+            _TextBox6.TextChanged += CountCharacters;
+            _TextBox2.TextChanged += CountCharacters;
+            _TextBox3.TextChanged += CountCharacters;
+            _Button4.Click += GenerateTags_Click;
+            _Button5.Click += ClearForm_Click;
 
             _TableLayoutPanel2 = new TableLayoutPanel { Dock = DockStyle.Top, AutoSize = true, ColumnCount = 2 };
             var advanced = _TableLayoutPanel2.Controls;

@@ -11,6 +11,41 @@ public class Form3Tests
         return (T)typeof(Form3).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
     }
 
+    static Form3 Filled(params string[] namesAndTexts)
+    {
+        var form = new Form3();
+        form.Show();
+        for (int i = 0; i < namesAndTexts.Length; i += 2)
+        {
+            Field<Control>(form, namesAndTexts[i]).Text = namesAndTexts[i + 1];
+        }
+        return form;
+    }
+
+    static void Press(Form3 form, string name)
+    {
+        Control button = Field<Button>(form, name), page = button;
+        while (!(page is TabPage))
+        {
+            page = page.Parent;
+        }
+        Field<TabControl>(form, "_TabControl1").SelectedTab = (TabPage)page;
+        ((Button)button).PerformClick();
+    }
+
+    static void CloseMessageBoxes(Form3 form)
+    {
+        var timer = new Timer { Interval = 200, Enabled = true };
+        timer.Tick += (s, e) =>
+        {
+            foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+            {
+                box.Close();
+            }
+            timer.Dispose();
+        };
+    }
+
     [Fact]
     public void OpensWithItsMenusAndTabs()
     {
@@ -18,6 +53,56 @@ public class Form3Tests
         {
             Assert.Equal(new[] { "File", "Project", "Help" }, form.MainMenuStrip.Items.Cast<ToolStripItem>().Select(i => i.Text));
             Assert.Equal(3, Field<TabControl>(form, "_TabControl1").TabPages.Count);
+        }
+    }
+
+    [Fact]
+    public void GeneratesALineForEachFilledField()
+    {
+        using (var form = Filled("_TextBox6", "Home", "_TextBox2", "A page", "_ComboBox4", "noindex, follow", "_ComboBox8", "5", "_TextBox9", "http://example.com/"))
+        {
+            Press(form, "_Button4");
+            Assert.Equal("<title>Home</title>\r\n<meta name=\"description\" content=\"A page\">\r\n<meta name=\"robots\" content=\"noindex, follow\">\r\n"
+                + "<meta http-equiv=\"refresh\" content=\"5; url=http://example.com/\">\r\n", Field<TextBox>(form, "_TextBox1").Text);
+            Assert.Same(Field<TabPage>(form, "_TabPage2"), Field<TabControl>(form, "_TabControl1").SelectedTab);
+            Field<TextBox>(form, "_TextBox9").Text = "";
+            Press(form, "_Button4");
+            Assert.EndsWith("<meta http-equiv=\"refresh\" content=\"5\">\r\n", Field<TextBox>(form, "_TextBox1").Text);
+        }
+    }
+
+    [Fact]
+    public void AnEmptyTitleGeneratesNothing()
+    {
+        using (var form = Filled("_TextBox2", "A page"))
+        {
+            CloseMessageBoxes(form);
+            Press(form, "_Button4");
+            Assert.Equal(1, Field<int>(form, "varErrorswitch"));
+            Assert.Equal("", Field<TextBox>(form, "_TextBox1").Text);
+            Field<TextBox>(form, "_TextBox6").Text = "Home";
+            Press(form, "_Button4");
+            Assert.Equal(0, Field<int>(form, "varErrorswitch"));
+        }
+    }
+
+    [Fact]
+    public void CountsTheCharacters()
+    {
+        using (var form = Filled("_TextBox6", "Home", "_TextBox2", "A page", "_TextBox3", "a, b"))
+        {
+            Assert.Equal(new[] { "4", "6", "4" }, new[] { "_TextBox10", "_TextBox12", "_TextBox11" }.Select(n => Field<TextBox>(form, n).Text));
+        }
+    }
+
+    [Fact]
+    public void ClearFormEmptiesEverything()
+    {
+        using (var form = Filled("_TextBox6", "Home", "_TextBox2", "A page", "_ComboBox4", "noindex, follow", "_TextBox9", "http://example.com/"))
+        {
+            Press(form, "_Button4");
+            Press(form, "_Button5");
+            Assert.All(new[] { "_TextBox6", "_TextBox2", "_ComboBox4", "_TextBox9", "_TextBox1", "_TextBox10", "_TextBox12" }, n => Assert.Equal("", Field<Control>(form, n).Text));
         }
     }
 }
