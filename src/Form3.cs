@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -520,6 +521,34 @@ namespace QuickTags
             _TextBox1.Text = _TextBox10.Text = _TextBox11.Text = _TextBox12.Text = "";
         }
 
+        private void CopyToClipboard_Click(object sender, EventArgs e)
+        {
+            Clipboard.SetText(_TextBox1.Text);
+        }
+
+        private void SaveToFile_Click(object sender, EventArgs e)
+        {
+            _SaveFileDialog1.FileName = VarSavedPath;
+            if (_SaveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                SaveTags(_SaveFileDialog1.FileName);
+            }
+        }
+
+        private void SaveTags(string path)
+        {
+            File.WriteAllText(path, _TextBox1.Text);
+            VarSavedPath = path;
+        }
+
+        private void OpenNotepad_Click(object sender, EventArgs e)
+        {
+            VarTempFolder = Path.GetTempPath();
+            string path = Path.Combine(VarTempFolder, "MetaTags.txt");
+            File.WriteAllText(path, _TextBox1.Text);
+            Process.Start("notepad", "\"" + path + "\"");
+        }
+
         #region Winform Designer Generated
 
         public Form3()
@@ -542,9 +571,9 @@ namespace QuickTags
             _FileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
             {
                 _ClearFormToolStripMenuItem = new ToolStripMenuItem("Clear Form", null, ClearForm_Click),
-                _CopyToClipboartdToolStripMenuItem = new ToolStripMenuItem("Copy to Clipboard"),
-                _OpenNotepadToolStripMenuItem = new ToolStripMenuItem("Open Notepad"),
-                _SaveToFileToolStripMenuItem = new ToolStripMenuItem("Save to File"),
+                _CopyToClipboartdToolStripMenuItem = new ToolStripMenuItem("Copy to Clipboard", null, CopyToClipboard_Click),
+                _OpenNotepadToolStripMenuItem = new ToolStripMenuItem("Open Notepad", null, OpenNotepad_Click),
+                _SaveToFileToolStripMenuItem = new ToolStripMenuItem("Save to File", null, SaveToFile_Click),
                 _ToolStripSeparator1 = new ToolStripSeparator(),
                 _ExitToolStripMenuItem = new ToolStripMenuItem("Exit")
             });
@@ -653,6 +682,10 @@ namespace QuickTags
                 _Button2 = new Button { Text = "Save to File", AutoSize = true },
                 _Button3 = new Button { Text = "Open Notepad", AutoSize = true }
             });
+
+            _Button1.Click += CopyToClipboard_Click;
+            _Button2.Click += SaveToFile_Click;
+            _Button3.Click += OpenNotepad_Click;
 
             _TabControl1 = new TabControl { Dock = DockStyle.Fill };
             _TabControl1.TabPages.AddRange(new[]

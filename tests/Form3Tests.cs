@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -9,6 +10,11 @@ public class Form3Tests
     static T Field<T>(Form3 form, string name)
     {
         return (T)typeof(Form3).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+    }
+
+    static object Call(Form3 form, string name, params object[] args)
+    {
+        return typeof(Form3).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
     }
 
     static Form3 Filled(params string[] namesAndTexts)
@@ -103,6 +109,41 @@ public class Form3Tests
             Press(form, "_Button4");
             Press(form, "_Button5");
             Assert.All(new[] { "_TextBox6", "_TextBox2", "_ComboBox4", "_TextBox9", "_TextBox1", "_TextBox10", "_TextBox12" }, n => Assert.Equal("", Field<Control>(form, n).Text));
+        }
+    }
+
+    [Fact]
+    public void CopiesTheTagsToTheClipboard()
+    {
+        using (var form = Filled("_TextBox6", "Home"))
+        {
+            Press(form, "_Button4");
+            Press(form, "_Button1");
+            Assert.Equal("<title>Home</title>\r\n", Clipboard.GetText());
+        }
+    }
+
+    [Fact]
+    public void SavesTheTagsToAFile()
+    {
+        using (var form = Filled("_TextBox6", "Home"))
+        {
+            string path = Path.GetTempFileName();
+            Press(form, "_Button4");
+            Call(form, "SaveTags", path);
+            Assert.Equal("<title>Home</title>\r\n", File.ReadAllText(path));
+            Assert.Equal(path, Field<string>(form, "VarSavedPath"));
+        }
+    }
+
+    [Fact]
+    public void OpensTheTagsInNotepad()
+    {
+        using (var form = Filled("_TextBox6", "Home"))
+        {
+            Press(form, "_Button4");
+            Press(form, "_Button3");
+            Assert.Equal("<title>Home</title>\r\n", File.ReadAllText(Path.Combine(Path.GetTempPath(), "MetaTags.txt")));
         }
     }
 }
