@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -549,6 +550,40 @@ namespace QuickTags
             Process.Start("notepad", "\"" + path + "\"");
         }
 
+        private void SaveAsProject_Click(object sender, EventArgs e)
+        {
+            _SaveFileDialog1.FileName = VarProjectPath;
+            if (_SaveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                SaveProject(_SaveFileDialog1.FileName);
+            }
+        }
+
+        private void SaveProject(string path)
+        {
+            File.WriteAllLines(path, Inputs.Select(input => input.Text));
+            VarProjectPath = path;
+        }
+
+        private void ImportProject_Click(object sender, EventArgs e)
+        {
+            if (_OpenFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                ImportProject(_OpenFileDialog1.FileName);
+            }
+        }
+
+        private void ImportProject(string path)
+        {
+            var inputs = Inputs;
+            string[] lines = File.ReadAllLines(path);
+            for (int i = 0; i < Math.Min(lines.Length, inputs.Length); i++)
+            {
+                inputs[i].Text = lines[i];
+            }
+            VarProjectPath = path;
+        }
+
         #region Winform Designer Generated
 
         public Form3()
@@ -579,8 +614,8 @@ namespace QuickTags
             });
             _ProjectToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
             {
-                _SaveAsProjectToolStripMenuItem = new ToolStripMenuItem("Save As Project"),
-                _ImportProjectToolStripMenuItem = new ToolStripMenuItem("Import Project"),
+                _SaveAsProjectToolStripMenuItem = new ToolStripMenuItem("Save As Project", null, SaveAsProject_Click),
+                _ImportProjectToolStripMenuItem = new ToolStripMenuItem("Import Project", null, ImportProject_Click),
                 _ImportFromURLToolStripMenuItem = new ToolStripMenuItem("Import From URL")
             });
             _HelpToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]

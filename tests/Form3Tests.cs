@@ -146,4 +146,22 @@ public class Form3Tests
             Assert.Equal("<title>Home</title>\r\n", File.ReadAllText(Path.Combine(Path.GetTempPath(), "MetaTags.txt")));
         }
     }
+
+    [Fact]
+    public void AProjectComesBackAsItWasSaved()
+    {
+        string path = Path.GetTempFileName();
+        using (var form = Filled("_TextBox6", "Home", "_TextBox2", "A page", "_ComboBox2", "text/html; charset=UTF-8", "_ComboBox8", "5", "_TextBox9", "http://example.com/"))
+        {
+            Press(form, "_Button4");
+            string tags = Field<TextBox>(form, "_TextBox1").Text;
+            Call(form, "SaveProject", path);
+            Press(form, "_Button5");
+            Call(form, "ImportProject", path);
+            Press(form, "_Button4");
+            Assert.Equal(tags, Field<TextBox>(form, "_TextBox1").Text);
+            Assert.Equal("A page", Field<TextBox>(form, "_TextBox2").Text);
+            Assert.Equal(path, Field<string>(form, "VarProjectPath"));
+        }
+    }
 }
