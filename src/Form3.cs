@@ -2,6 +2,9 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -584,6 +587,46 @@ namespace QuickTags
             VarProjectPath = path;
         }
 
+        private void ImportFromURL_Click(object sender, EventArgs e)
+        {
+            using (var form = new Form2())
+            {
+                if (form.ShowDialog(this) == DialogResult.OK)
+                {
+                    ImportFromURL(form.TextBox1.Text);
+                }
+            }
+        }
+
+        private void ImportFromURL(string address)
+        {
+            VarStringFromForm2 = address;
+            try
+            {
+                testtext = new WebClient { Encoding = Encoding.UTF8 }.DownloadString(VarStringFromForm2);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("The page could not be read: " + ex.Message, Text);
+                return;
+            }
+            _TextBox6.Text = Regex.Match(testtext, "<title>(.*?)</title>", RegexOptions.IgnoreCase | RegexOptions.Singleline).Groups[1].Value.Trim();
+            _TextBox2.Text = MetaContent("description");
+            _TextBox3.Text = MetaContent("keywords");
+            _TextBox7.Text = MetaContent("author");
+            _TextBox8.Text = MetaContent("copyright");
+            _TextBox4.Text = MetaContent("generator");
+            _ComboBox4.Text = MetaContent("robots");
+            _ComboBox5.Text = MetaContent("revisit-after");
+            _ComboBox6.Text = MetaContent("distribution");
+            _ComboBox7.Text = MetaContent("rating");
+        }
+
+        private string MetaContent(string name)
+        {
+            return Regex.Match(testtext, "<meta\\s+name=\"" + name + "\"\\s+content=\"([^\"]*)\"", RegexOptions.IgnoreCase).Groups[1].Value;
+        }
+
         #region Winform Designer Generated
 
         public Form3()
@@ -591,7 +634,6 @@ namespace QuickTags
             InitializeComponent();
         }
 
-        [DebuggerStepThrough]
         private void InitializeComponent()
         {
             components = new Container();
@@ -616,7 +658,7 @@ namespace QuickTags
             {
                 _SaveAsProjectToolStripMenuItem = new ToolStripMenuItem("Save As Project", null, SaveAsProject_Click),
                 _ImportProjectToolStripMenuItem = new ToolStripMenuItem("Import Project", null, ImportProject_Click),
-                _ImportFromURLToolStripMenuItem = new ToolStripMenuItem("Import From URL")
+                _ImportFromURLToolStripMenuItem = new ToolStripMenuItem("Import From URL", null, ImportFromURL_Click)
             });
             _HelpToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
             {
@@ -646,18 +688,15 @@ namespace QuickTags
             details.Add(_Label1 = Caption("Title:"), 0, 0);
             details.Add(_TextBox6 = new TextBox { Dock = DockStyle.Fill }, 1, 0);
             details.Add(_TableLayoutPanel3 = new TableLayoutPanel { AutoSize = true, ColumnCount = 2 }, 1, 1);
-            _TableLayoutPanel3.Controls.Add(_Label4 = Caption("Characters:"), 0, 0);
-            _TableLayoutPanel3.Controls.Add(_TextBox10 = new TextBox { ReadOnly = true, Width = 50 }, 1, 0);
+            _TableLayoutPanel3.Controls.AddRange(new Control[] { _Label4 = Caption("Characters:"), _TextBox10 = new TextBox { ReadOnly = true, Width = 50 } });
             details.Add(_Label5 = Caption("Description:"), 0, 2);
             details.Add(_TextBox2 = new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, Height = 60, Dock = DockStyle.Fill }, 1, 2);
             details.Add(_TableLayoutPanel5 = new TableLayoutPanel { AutoSize = true, ColumnCount = 2 }, 1, 3);
-            _TableLayoutPanel5.Controls.Add(_Label2 = Caption("Characters:"), 0, 0);
-            _TableLayoutPanel5.Controls.Add(_TextBox12 = new TextBox { ReadOnly = true, Width = 50 }, 1, 0);
+            _TableLayoutPanel5.Controls.AddRange(new Control[] { _Label2 = Caption("Characters:"), _TextBox12 = new TextBox { ReadOnly = true, Width = 50 } });
             details.Add(_Label6 = Caption("Keywords:"), 0, 4);
             details.Add(_TextBox3 = new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, Height = 60, Dock = DockStyle.Fill }, 1, 4);
             details.Add(_TableLayoutPanel4 = new TableLayoutPanel { AutoSize = true, ColumnCount = 2 }, 1, 5);
-            _TableLayoutPanel4.Controls.Add(_Label3 = Caption("Characters:"), 0, 0);
-            _TableLayoutPanel4.Controls.Add(_TextBox11 = new TextBox { ReadOnly = true, Width = 50 }, 1, 0);
+            _TableLayoutPanel4.Controls.AddRange(new Control[] { _Label3 = Caption("Characters:"), _TextBox11 = new TextBox { ReadOnly = true, Width = 50 } });
             details.Add(_Label7 = Caption("Author:"), 0, 6);
             details.Add(_TextBox7 = new TextBox { Dock = DockStyle.Fill }, 1, 6);
             details.Add(_Label8 = Caption("Copyright:"), 0, 7);
@@ -667,8 +706,7 @@ namespace QuickTags
             details.Add(_Label19 = Caption("Expires:"), 0, 9);
             details.Add(_TextBox5 = new TextBox { Dock = DockStyle.Fill }, 1, 9);
             details.Add(_Label20 = Caption("Content type:"), 0, 10);
-            details.Add(_ComboBox2 = new ComboBox { Dock = DockStyle.Fill }, 1, 10);
-            _ComboBox2.Items.AddRange(new object[] { "text/html; charset=UTF-8", "text/html; charset=ISO-8859-1" });
+            details.Add(_ComboBox2 = Choices("text/html; charset=UTF-8", "text/html; charset=ISO-8859-1"), 1, 10);
             details.Add(_Button4 = new Button { Text = "Generate Tags", AutoSize = true }, 0, 11);
             details.Add(_Button5 = new Button { Text = "Clear Form", AutoSize = true }, 1, 11);
 
@@ -683,26 +721,19 @@ namespace QuickTags
             _TableLayoutPanel2.ColumnStyles.Add(new ColumnStyle());
             _TableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
             advanced.Add(_Label9 = Caption("Page caching:"), 0, 0);
-            advanced.Add(_ComboBox1 = new ComboBox { Dock = DockStyle.Fill }, 1, 0);
-            _ComboBox1.Items.AddRange(new object[] { "no-cache", "public", "private", "no-store" });
+            advanced.Add(_ComboBox1 = Choices("no-cache", "public", "private", "no-store"), 1, 0);
             advanced.Add(_Label10 = Caption("Language:"), 0, 1);
-            advanced.Add(_ComboBox3 = new ComboBox { Dock = DockStyle.Fill }, 1, 1);
-            _ComboBox3.Items.AddRange(new object[] { "en", "de", "es", "fr", "it", "nl" });
+            advanced.Add(_ComboBox3 = Choices("en", "de", "es", "fr", "it", "nl"), 1, 1);
             advanced.Add(_Label11 = Caption("Robots:"), 0, 2);
-            advanced.Add(_ComboBox4 = new ComboBox { Dock = DockStyle.Fill }, 1, 2);
-            _ComboBox4.Items.AddRange(new object[] { "index, follow", "noindex, follow", "index, nofollow", "noindex, nofollow" });
+            advanced.Add(_ComboBox4 = Choices("index, follow", "noindex, follow", "index, nofollow", "noindex, nofollow"), 1, 2);
             advanced.Add(_Label12 = Caption("Revisit after:"), 0, 3);
-            advanced.Add(_ComboBox5 = new ComboBox { Dock = DockStyle.Fill }, 1, 3);
-            _ComboBox5.Items.AddRange(new object[] { "1 days", "7 days", "14 days", "30 days" });
+            advanced.Add(_ComboBox5 = Choices("1 days", "7 days", "14 days", "30 days"), 1, 3);
             advanced.Add(_Label13 = Caption("Distribution:"), 0, 4);
-            advanced.Add(_ComboBox6 = new ComboBox { Dock = DockStyle.Fill }, 1, 4);
-            _ComboBox6.Items.AddRange(new object[] { "global", "local", "iu" });
+            advanced.Add(_ComboBox6 = Choices("global", "local", "iu"), 1, 4);
             advanced.Add(_Label14 = Caption("Rating:"), 0, 5);
-            advanced.Add(_ComboBox7 = new ComboBox { Dock = DockStyle.Fill }, 1, 5);
-            _ComboBox7.Items.AddRange(new object[] { "general", "mature", "restricted", "safe for kids" });
+            advanced.Add(_ComboBox7 = Choices("general", "mature", "restricted", "safe for kids"), 1, 5);
             advanced.Add(_Label15 = Caption("Refresh after (seconds):"), 0, 6);
-            advanced.Add(_ComboBox8 = new ComboBox { Dock = DockStyle.Fill }, 1, 6);
-            _ComboBox8.Items.AddRange(new object[] { "5", "10", "30", "60" });
+            advanced.Add(_ComboBox8 = Choices("5", "10", "30", "60"), 1, 6);
             advanced.Add(_Label17 = Caption("Refresh to URL:"), 0, 7);
             advanced.Add(_TextBox9 = new TextBox { Dock = DockStyle.Fill }, 1, 7);
 
@@ -771,6 +802,13 @@ namespace QuickTags
             base.Dispose(disposing);
         }
 
+
+        private static ComboBox Choices(params object[] items)
+        {
+            var box = new ComboBox { Dock = DockStyle.Fill };
+            box.Items.AddRange(items);
+            return box;
+        }
 
         private static Label Caption(string text)
         {

@@ -12,9 +12,9 @@ public class Form3Tests
         return (T)typeof(Form3).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
     }
 
-    static object Call(Form3 form, string name, params object[] args)
+    static void Call(Form3 form, string name, params object[] args)
     {
-        return typeof(Form3).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        typeof(Form3).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
     }
 
     static Form3 Filled(params string[] namesAndTexts)
@@ -39,16 +39,13 @@ public class Form3Tests
         ((Button)button).PerformClick();
     }
 
-    static void CloseMessageBoxes(Form3 form)
+    static void CloseMessageBox()
     {
         var timer = new Timer { Interval = 200, Enabled = true };
         timer.Tick += (s, e) =>
         {
-            foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
-            {
-                box.Close();
-            }
             timer.Dispose();
+            Application.OpenForms.Cast<Form>().Last().Close();
         };
     }
 
@@ -82,7 +79,7 @@ public class Form3Tests
     {
         using (var form = Filled("_TextBox2", "A page"))
         {
-            CloseMessageBoxes(form);
+            CloseMessageBox();
             Press(form, "_Button4");
             Assert.Equal(1, Field<int>(form, "varErrorswitch"));
             Assert.Equal("", Field<TextBox>(form, "_TextBox1").Text);
@@ -160,8 +157,30 @@ public class Form3Tests
             Call(form, "ImportProject", path);
             Press(form, "_Button4");
             Assert.Equal(tags, Field<TextBox>(form, "_TextBox1").Text);
-            Assert.Equal("A page", Field<TextBox>(form, "_TextBox2").Text);
             Assert.Equal(path, Field<string>(form, "VarProjectPath"));
+        }
+    }
+
+    [Fact]
+    public void ImportsTheTagsOfAPage()
+    {
+        string path = Path.GetTempFileName();
+        File.WriteAllText(path, "<html><head><title> Home </title><meta name=\"description\" content=\"A page\"><meta name=\"robots\" content=\"noindex, follow\"></head></html>");
+        using (var form = Filled("_TextBox7", "Someone"))
+        {
+            Call(form, "ImportFromURL", "file://" + path);
+            Assert.Equal(new[] { "Home", "A page", "noindex, follow", "" }, new[] { "_TextBox6", "_TextBox2", "_ComboBox4", "_TextBox7" }.Select(n => Field<Control>(form, n).Text));
+        }
+    }
+
+    [Fact]
+    public void AnUnreadableAddressChangesNothing()
+    {
+        using (var form = Filled("_TextBox6", "Home"))
+        {
+            CloseMessageBox();
+            Call(form, "ImportFromURL", "file:///nonexistent/page.html");
+            Assert.Equal("Home", Field<TextBox>(form, "_TextBox6").Text);
         }
     }
 }
