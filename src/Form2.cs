@@ -17,15 +17,16 @@ namespace QuickTags
 
         private void InitializeComponent()
         {
-            TextBox1 = new TextBox { Location = new Point(12, 12), Width = 360 };
-            Button1 = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(216, 44) };
-            Button2 = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(297, 44) };
-            Controls.AddRange(new Control[] { TextBox1, Button1, Button2 });
+            Controls.AddRange(new Control[]
+            {
+                TextBox1 = new TextBox { Location = new Point(12, 12), Width = 360 },
+                Button1 = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(216, 44) },
+                Button2 = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(297, 44) }
+            });
             AcceptButton = Button1;
             CancelButton = Button2;
             Text = "Import From URL";
             ClientSize = new Size(384, 80);
-            FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterParent;
         }
     }

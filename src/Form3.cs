@@ -627,6 +627,42 @@ namespace QuickTags
             return Regex.Match(testtext, "<meta\\s+name=\"" + name + "\"\\s+content=\"([^\"]*)\"", RegexOptions.IgnoreCase).Groups[1].Value;
         }
 
+        private void Help_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("1. Fill in Page Details and Advanced.\r\n2. Press Generate Tags.\r\n3. Copy, save or open the tags.", "Help");
+        }
+
+        private void About_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(Text + " " + Application.ProductVersion, "About");
+        }
+
+        private void Link_Click(object sender, EventArgs e)
+        {
+            Process.Start((string)((ToolStripItem)sender).Tag);
+        }
+
+        private void Exit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void Form3_Resize(object sender, EventArgs e)
+        {
+            if (WindowState == FormWindowState.Minimized)
+            {
+                Hide();
+            }
+        }
+
+        private void ShowWindow_Click(object sender, EventArgs e)
+        {
+            Resize -= Form3_Resize;
+            Show();
+            WindowState = FormWindowState.Normal;
+            Resize += Form3_Resize;
+        }
+
         #region Winform Designer Generated
 
         public Form3()
@@ -652,7 +688,7 @@ namespace QuickTags
                 _OpenNotepadToolStripMenuItem = new ToolStripMenuItem("Open Notepad", null, OpenNotepad_Click),
                 _SaveToFileToolStripMenuItem = new ToolStripMenuItem("Save to File", null, SaveToFile_Click),
                 _ToolStripSeparator1 = new ToolStripSeparator(),
-                _ExitToolStripMenuItem = new ToolStripMenuItem("Exit")
+                _ExitToolStripMenuItem = new ToolStripMenuItem("Exit", null, Exit_Click)
             });
             _ProjectToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
             {
@@ -662,41 +698,36 @@ namespace QuickTags
             });
             _HelpToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
             {
-                _HelpToolStripMenuItem1 = new ToolStripMenuItem("Help"),
-                _AboutToolStripMenuItem = new ToolStripMenuItem("About"),
-                _WikipediaMetaTagsToolStripMenuItem = new ToolStripMenuItem("Wikipedia Meta Tags"),
-                _W3OrgToolStripMenuItem = new ToolStripMenuItem("W3.org"),
-                _Tools4WebmastersToolStripMenuItem = new ToolStripMenuItem("Tools4Webmasters"),
-                _FreePHPMySQLHostToolStripMenuItem = new ToolStripMenuItem("Free PHP MySQL Host"),
-                _EarnCashFromYourWebsiteToolStripMenuItem = new ToolStripMenuItem("Earn Cash From Your Website"),
-                _MoreValvoVoSoftwareToolStripMenuItem = new ToolStripMenuItem("More Software"),
+                _HelpToolStripMenuItem1 = new ToolStripMenuItem("Help", null, Help_Click),
+                _AboutToolStripMenuItem = new ToolStripMenuItem("About", null, About_Click),
+                _WikipediaMetaTagsToolStripMenuItem = Link("Wikipedia Meta Tags", "https://en.wikipedia.org/wiki/Meta_element"),
+                _W3OrgToolStripMenuItem = Link("W3.org", "https://www.w3.org/"),
+                _Tools4WebmastersToolStripMenuItem = Link("Tools4Webmasters", "http://www.tools4webmasters.com/"),
+                _FreePHPMySQLHostToolStripMenuItem = Link("Free PHP MySQL Host", "https://duckduckgo.com/?q=Free+PHP+MySQL+Host"),
+                _EarnCashFromYourWebsiteToolStripMenuItem = Link("Earn Cash From Your Website", "https://duckduckgo.com/?q=Earn+Cash+From+Your+Website"),
+                _MoreValvoVoSoftwareToolStripMenuItem = Link("More Software", "https://duckduckgo.com/?q=More+Software"),
                 _ToolStripSeparator2 = new ToolStripSeparator(),
                 _FreeTrafficForYourWebsiteFromTheseSitesToolStripMenuItem = new ToolStripMenuItem("Free Traffic For Your Website From These Sites")
             });
             _FreeTrafficForYourWebsiteFromTheseSitesToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
             {
-                _TopSurfercomToolStripMenuItem = new ToolStripMenuItem("TopSurfer.com"),
-                _WebmasterQuestcomToolStripMenuItem1 = new ToolStripMenuItem("WebmasterQuest.com"),
-                _TrafficGcomToolStripMenuItem1 = new ToolStripMenuItem("TrafficG.com"),
-                _ILoveHitscomToolStripMenuItem1 = new ToolStripMenuItem("ILoveHits.com")
+                _TopSurfercomToolStripMenuItem = Link("TopSurfer.com", "http://www.topsurfer.com/"),
+                _WebmasterQuestcomToolStripMenuItem1 = Link("WebmasterQuest.com", "http://www.webmasterquest.com/"),
+                _TrafficGcomToolStripMenuItem1 = Link("TrafficG.com", "http://www.trafficg.com/"),
+                _ILoveHitscomToolStripMenuItem1 = Link("ILoveHits.com", "http://www.ilovehits.com/")
             });
 
-            _TableLayoutPanel1 = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true };
+            _TableLayoutPanel1 = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
             var details = _TableLayoutPanel1.Controls;
-            _TableLayoutPanel1.ColumnStyles.Add(new ColumnStyle());
-            _TableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
             details.Add(_Label1 = Caption("Title:"), 0, 0);
             details.Add(_TextBox6 = new TextBox { Dock = DockStyle.Fill }, 1, 0);
-            details.Add(_TableLayoutPanel3 = new TableLayoutPanel { AutoSize = true, ColumnCount = 2 }, 1, 1);
-            _TableLayoutPanel3.Controls.AddRange(new Control[] { _Label4 = Caption("Characters:"), _TextBox10 = new TextBox { ReadOnly = true, Width = 50 } });
+            details.Add(_TableLayoutPanel3 = Counter(out _Label4, out _TextBox10), 1, 1);
             details.Add(_Label5 = Caption("Description:"), 0, 2);
-            details.Add(_TextBox2 = new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, Height = 60, Dock = DockStyle.Fill }, 1, 2);
-            details.Add(_TableLayoutPanel5 = new TableLayoutPanel { AutoSize = true, ColumnCount = 2 }, 1, 3);
-            _TableLayoutPanel5.Controls.AddRange(new Control[] { _Label2 = Caption("Characters:"), _TextBox12 = new TextBox { ReadOnly = true, Width = 50 } });
+            details.Add(_TextBox2 = new TextBox { Multiline = true, Height = 60, Dock = DockStyle.Fill }, 1, 2);
+            details.Add(_TableLayoutPanel5 = Counter(out _Label2, out _TextBox12), 1, 3);
             details.Add(_Label6 = Caption("Keywords:"), 0, 4);
-            details.Add(_TextBox3 = new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, Height = 60, Dock = DockStyle.Fill }, 1, 4);
-            details.Add(_TableLayoutPanel4 = new TableLayoutPanel { AutoSize = true, ColumnCount = 2 }, 1, 5);
-            _TableLayoutPanel4.Controls.AddRange(new Control[] { _Label3 = Caption("Characters:"), _TextBox11 = new TextBox { ReadOnly = true, Width = 50 } });
+            details.Add(_TextBox3 = new TextBox { Multiline = true, Height = 60, Dock = DockStyle.Fill }, 1, 4);
+            details.Add(_TableLayoutPanel4 = Counter(out _Label3, out _TextBox11), 1, 5);
             details.Add(_Label7 = Caption("Author:"), 0, 6);
             details.Add(_TextBox7 = new TextBox { Dock = DockStyle.Fill }, 1, 6);
             details.Add(_Label8 = Caption("Copyright:"), 0, 7);
@@ -718,8 +749,6 @@ namespace QuickTags
 
             _TableLayoutPanel2 = new TableLayoutPanel { Dock = DockStyle.Top, AutoSize = true, ColumnCount = 2 };
             var advanced = _TableLayoutPanel2.Controls;
-            _TableLayoutPanel2.ColumnStyles.Add(new ColumnStyle());
-            _TableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
             advanced.Add(_Label9 = Caption("Page caching:"), 0, 0);
             advanced.Add(_ComboBox1 = Choices("no-cache", "public", "private", "no-store"), 1, 0);
             advanced.Add(_Label10 = Caption("Language:"), 0, 1);
@@ -769,8 +798,8 @@ namespace QuickTags
             _ContextMenuStrip1 = new ContextMenuStrip(components);
             _ContextMenuStrip1.Items.AddRange(new ToolStripItem[]
             {
-                _ToolStripMenuItem1 = new ToolStripMenuItem("Show"),
-                _ToolStripMenuItem2 = new ToolStripMenuItem("Exit")
+                _ToolStripMenuItem1 = new ToolStripMenuItem("Show", null, ShowWindow_Click),
+                _ToolStripMenuItem2 = new ToolStripMenuItem("Exit", null, Exit_Click)
             });
             _SaveFileDialog1 = new SaveFileDialog { Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*" };
             _OpenFileDialog1 = new OpenFileDialog { Filter = _SaveFileDialog1.Filter };
@@ -780,7 +809,9 @@ namespace QuickTags
             Controls.Add(_KryptonPanel);
             Controls.Add(_MenuStrip1);
             MainMenuStrip = _MenuStrip1;
-            _NotifyIcon1 = new NotifyIcon(components) { Icon = Icon, Text = Text, ContextMenuStrip = _ContextMenuStrip1, Visible = true };
+            components.Add(_NotifyIcon1 = new NotifyIcon { Icon = Icon, Text = Text, ContextMenuStrip = _ContextMenuStrip1, Visible = true });
+            _NotifyIcon1.DoubleClick += ShowWindow_Click;
+            Resize += Form3_Resize;
         }
 
         /// <summary>
@@ -803,11 +834,23 @@ namespace QuickTags
         }
 
 
+        private ToolStripMenuItem Link(string text, string address)
+        {
+            return new ToolStripMenuItem(text, null, Link_Click) { Tag = address };
+        }
+
         private static ComboBox Choices(params object[] items)
         {
             var box = new ComboBox { Dock = DockStyle.Fill };
             box.Items.AddRange(items);
             return box;
+        }
+
+        private static TableLayoutPanel Counter(out Label label, out TextBox count)
+        {
+            var panel = new TableLayoutPanel { AutoSize = true, ColumnCount = 2 };
+            panel.Controls.AddRange(new Control[] { label = Caption("Characters:"), count = new TextBox { ReadOnly = true, Width = 50 } });
+            return panel;
         }
 
         private static Label Caption(string text)

@@ -1,4 +1,4 @@
-// Stand-in for the Krypton Toolkit (not served here): plain Windows Forms bases, only what this project calls.
+// Stand-in for the Krypton Toolkit: plain Windows Forms bases, only what this project calls.
 using System.ComponentModel;
 using System.Windows.Forms;
 

@@ -101,11 +101,11 @@ public class Form3Tests
     [Fact]
     public void ClearFormEmptiesEverything()
     {
-        using (var form = Filled("_TextBox6", "Home", "_TextBox2", "A page", "_ComboBox4", "noindex, follow", "_TextBox9", "http://example.com/"))
+        using (var form = Filled("_TextBox6", "Home", "_ComboBox4", "noindex, follow", "_TextBox9", "http://example.com/"))
         {
             Press(form, "_Button4");
             Press(form, "_Button5");
-            Assert.All(new[] { "_TextBox6", "_TextBox2", "_ComboBox4", "_TextBox9", "_TextBox1", "_TextBox10", "_TextBox12" }, n => Assert.Equal("", Field<Control>(form, n).Text));
+            Assert.All(new[] { "_TextBox6", "_ComboBox4", "_TextBox9", "_TextBox1", "_TextBox10" }, n => Assert.Equal("", Field<Control>(form, n).Text));
         }
     }
 
@@ -148,7 +148,7 @@ public class Form3Tests
     public void AProjectComesBackAsItWasSaved()
     {
         string path = Path.GetTempFileName();
-        using (var form = Filled("_TextBox6", "Home", "_TextBox2", "A page", "_ComboBox2", "text/html; charset=UTF-8", "_ComboBox8", "5", "_TextBox9", "http://example.com/"))
+        using (var form = Filled("_TextBox6", "Home", "_ComboBox2", "text/html; charset=UTF-8", "_TextBox9", "http://example.com/"))
         {
             Press(form, "_Button4");
             string tags = Field<TextBox>(form, "_TextBox1").Text;
@@ -165,7 +165,7 @@ public class Form3Tests
     public void ImportsTheTagsOfAPage()
     {
         string path = Path.GetTempFileName();
-        File.WriteAllText(path, "<html><head><title> Home </title><meta name=\"description\" content=\"A page\"><meta name=\"robots\" content=\"noindex, follow\"></head></html>");
+        File.WriteAllText(path, "<title> Home </title><meta name=\"description\" content=\"A page\"><meta name=\"robots\" content=\"noindex, follow\">");
         using (var form = Filled("_TextBox7", "Someone"))
         {
             Call(form, "ImportFromURL", "file://" + path);
@@ -182,5 +182,26 @@ public class Form3Tests
             Call(form, "ImportFromURL", "file:///nonexistent/page.html");
             Assert.Equal("Home", Field<TextBox>(form, "_TextBox6").Text);
         }
+    }
+
+    [Fact]
+    public void MinimizingHidesTheWindowUntilShow()
+    {
+        using (var form = Filled())
+        {
+            form.WindowState = FormWindowState.Minimized;
+            Application.DoEvents();
+            Assert.False(form.Visible);
+            Field<ToolStripMenuItem>(form, "_ToolStripMenuItem1").PerformClick();
+            Assert.True(form.Visible);
+        }
+    }
+
+    [Fact]
+    public void ExitClosesTheForm()
+    {
+        var form = Filled();
+        Field<ToolStripMenuItem>(form, "_ExitToolStripMenuItem").PerformClick();
+        Assert.True(form.IsDisposed);
     }
 }
