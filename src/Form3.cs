@@ -527,7 +527,7 @@ namespace QuickTags
 
         private void CopyToClipboard_Click(object sender, EventArgs e)
         {
-            Clipboard.SetText(_TextBox1.Text);
+            Clipboard.SetDataObject(_TextBox1.Text);
         }
 
         private void SaveToFile_Click(object sender, EventArgs e)
