@@ -795,7 +795,7 @@ namespace QuickTags
             _KryptonPanel = new KryptonPanel { Dock = DockStyle.Fill };
             _KryptonPanel.Controls.Add(_TabControl1);
 
-            _ContextMenuStrip1 = new ContextMenuStrip(components);
+            components.Add(_ContextMenuStrip1 = new ContextMenuStrip());
             _ContextMenuStrip1.Items.AddRange(new ToolStripItem[]
             {
                 _ToolStripMenuItem1 = new ToolStripMenuItem("Show", null, ShowWindow_Click),
