@@ -42,8 +42,8 @@ namespace QuickTags
         [AccessedThroughProperty("ClearFormToolStripMenuItem")]
         private ToolStripMenuItem _ClearFormToolStripMenuItem;
 
-        [AccessedThroughProperty("CopyToClipboartdToolStripMenuItem")]
-        private ToolStripMenuItem _CopyToClipboartdToolStripMenuItem;
+        [AccessedThroughProperty("CopyToClipboardToolStripMenuItem")]
+        private ToolStripMenuItem _CopyToClipboardToolStripMenuItem;
 
         [AccessedThroughProperty("OpenNotepadToolStripMenuItem")]
         private ToolStripMenuItem _OpenNotepadToolStripMenuItem;
@@ -684,7 +684,7 @@ namespace QuickTags
             _FileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
             {
                 _ClearFormToolStripMenuItem = new ToolStripMenuItem("Clear Form", null, ClearForm_Click),
-                _CopyToClipboartdToolStripMenuItem = new ToolStripMenuItem("Copy to Clipboard", null, CopyToClipboard_Click),
+                _CopyToClipboardToolStripMenuItem = new ToolStripMenuItem("Copy to Clipboard", null, CopyToClipboard_Click),
                 _OpenNotepadToolStripMenuItem = new ToolStripMenuItem("Open Notepad", null, OpenNotepad_Click),
                 _SaveToFileToolStripMenuItem = new ToolStripMenuItem("Save to File", null, SaveToFile_Click),
                 _ToolStripSeparator1 = new ToolStripSeparator(),
