@@ -404,21 +404,21 @@ namespace QuickTags
         /// This length goes with the description text; an int defaults to zero, so a zero here
         /// means either an empty description or no count taken yet.
         /// </summary>
-        private int varDeslenght;
+        private int varDesLength;
 
         private string varKey2;
 
         /// <summary>
         /// This length goes with the keywords text and starts at zero until it is set.
         /// </summary>
-        private int varKeylenght;
+        private int varKeyLength;
 
         private string vartitle2;
 
         /// <summary>
         /// This length goes with the title text and starts at zero until it is set.
         /// </summary>
-        private int vartitlelenght;
+        private int varTitleLength;
 
         private string varProfileName;
 
@@ -508,12 +508,12 @@ namespace QuickTags
 
         private void CountCharacters(object sender, EventArgs e)
         {
-            vartitlelenght = _TextBox6.TextLength;
-            varDeslenght = _TextBox2.TextLength;
-            varKeylenght = _TextBox3.TextLength;
-            _TextBox10.Text = vartitlelenght.ToString();
-            _TextBox12.Text = varDeslenght.ToString();
-            _TextBox11.Text = varKeylenght.ToString();
+            varTitleLength = _TextBox6.TextLength;
+            varDesLength = _TextBox2.TextLength;
+            varKeyLength = _TextBox3.TextLength;
+            _TextBox10.Text = varTitleLength.ToString();
+            _TextBox12.Text = varDesLength.ToString();
+            _TextBox11.Text = varKeyLength.ToString();
         }
 
         private void ClearForm_Click(object sender, EventArgs e)
