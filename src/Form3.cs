@@ -428,7 +428,7 @@ namespace QuickTags
         /// </summary>
         private int varErrorswitch;
 
-        private string testtext;
+        private string varPageText;
 
         private string VarGenText;
 
@@ -603,14 +603,14 @@ namespace QuickTags
             VarStringFromForm2 = address;
             try
             {
-                testtext = new WebClient { Encoding = Encoding.UTF8 }.DownloadString(VarStringFromForm2);
+                varPageText = new WebClient { Encoding = Encoding.UTF8 }.DownloadString(VarStringFromForm2);
             }
             catch (Exception ex)
             {
                 MessageBox.Show("The page could not be read: " + ex.Message, Text);
                 return;
             }
-            _TextBox6.Text = Regex.Match(testtext, "<title>(.*?)</title>", RegexOptions.IgnoreCase | RegexOptions.Singleline).Groups[1].Value.Trim();
+            _TextBox6.Text = Regex.Match(varPageText, "<title>(.*?)</title>", RegexOptions.IgnoreCase | RegexOptions.Singleline).Groups[1].Value.Trim();
             _TextBox2.Text = MetaContent("description");
             _TextBox3.Text = MetaContent("keywords");
             _TextBox7.Text = MetaContent("author");
@@ -624,7 +624,7 @@ namespace QuickTags
 
         private string MetaContent(string name)
         {
-            return Regex.Match(testtext, "<meta\\s+name=\"" + name + "\"\\s+content=\"([^\"]*)\"", RegexOptions.IgnoreCase).Groups[1].Value;
+            return Regex.Match(varPageText, "<meta\\s+name=\"" + name + "\"\\s+content=\"([^\"]*)\"", RegexOptions.IgnoreCase).Groups[1].Value;
         }
 
         private void Help_Click(object sender, EventArgs e)
