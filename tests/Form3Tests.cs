@@ -30,13 +30,14 @@ public class Form3Tests
 
     static void Press(Form3 form, string name)
     {
-        Control button = Field<Button>(form, name), page = button;
+        var button = Field<Button>(form, name);
+        Control page = button;
         while (!(page is TabPage))
         {
             page = page.Parent;
         }
         Field<TabControl>(form, "_TabControl1").SelectedTab = (TabPage)page;
-        ((Button)button).PerformClick();
+        button.PerformClick();
     }
 
     static void CloseMessageBox()
